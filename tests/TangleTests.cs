@@ -1,3 +1,4 @@
+using System;
 using UnityEngine.Purchasing.Security;
 using Xunit;
 
@@ -9,18 +10,20 @@ namespace Tests {
 	{
 		[Fact]
 		public void AppleDataIsFreshOnEveryCall() {
-			byte[] first = AppleTangle.Data();
-			Assert.NotEmpty(first);
-			Assert.Equal(first, AppleTangle.Data());
-			Assert.NotSame(first, AppleTangle.Data());
+			AssertFreshCopy(AppleTangle.Data);
 		}
 
 		[Fact]
 		public void GooglePlayDataIsFreshOnEveryCall() {
-			byte[] first = GooglePlayTangle.Data();
+			AssertFreshCopy(GooglePlayTangle.Data);
+		}
+
+		private static void AssertFreshCopy(Func<byte[]> data) {
+			byte[] first = data();
 			Assert.NotEmpty(first);
-			Assert.Equal(first, GooglePlayTangle.Data());
-			Assert.NotSame(first, GooglePlayTangle.Data());
+			byte[] second = data();
+			Assert.Equal(first, second);
+			Assert.NotSame(first, second);
 		}
 	}
 }
