@@ -1,4 +1,3 @@
-using System;	
 namespace UnityEngine.Purchasing.Security {
 	/// <summary>
 	/// Supplies the store certificate data used for local receipt checks. The data is held only in

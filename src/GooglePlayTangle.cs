@@ -1,4 +1,3 @@
-using System;	
 namespace UnityEngine.Purchasing.Security {
 	/// <summary>
 	/// Its data, order and key form their own set and cannot be swapped with the Apple ones.
